@@ -54,4 +54,41 @@ namespace PABCSystem
         
         char read_symbol();
     }
+    
+    public class Text
+    {
+        public string name;
+        
+        public System.IO.StreamWriter writer;
+    }
+    
+    public class PABCSystem
+    {
+        public static void TextFileInit(ref Text f)
+        {
+            f = new Text();
+        }
+        
+        public static void Assign(Text f, string name)
+        {
+            f.name = name;
+        }
+        
+        public static void Append(Text f)
+        {
+            f.writer = new System.IO.StreamWriter(f.name, true);
+        }
+        
+        public static void writeln(Text f, params object[] args)
+        {
+            foreach (object arg in args)
+                f.writer.Write(arg);
+            f.writer.WriteLine();
+        }
+        
+        public static void Close(Text f)
+        {
+            f.writer.Close();
+        }
+    }
 }
