@@ -68,7 +68,7 @@ namespace Title_implementation______
         public static void WriteReport()
         {
             Title.Title.StartTime = System.DateTime.Now;
-            PABCSystem.Assign(Title.Title.log, (("logFaktor[" + Title.Title.StartTime.Minute.ToString()) + "].txt"));
+            PABCSystem.Assign(Title.Title.log, "logFaktor[" + Title.Title.StartTime.Minute.ToString() + "].txt");
             PABCSystem.Append(Title.Title.log);
             PABCSystem.writeln(Title.Title.log, "                                         СЕВЕРНАЯ ТЕХНИЧЕСКАЯ АКАДЕМИЯ ");
             PABCSystem.writeln(Title.Title.log, "                               (ОБРАЗЦОВЫЙ ВУЗ \"СТА\") ");
