@@ -72,13 +72,10 @@ namespace Title_implementation______
             PABCSystem.Append(Title.Title.log);
             PABCSystem.writeln(Title.Title.log, "                                         СЕВЕРНАЯ ТЕХНИЧЕСКАЯ АКАДЕМИЯ ");
             PABCSystem.writeln(Title.Title.log, "                               (ОБРАЗЦОВЫЙ ВУЗ \"СТА\") ");
-            PABCSystem.writeln(Title.Title.log, "      Факультет №3       \"Системы управления, информатика и электр" +
-                    "оэнергетика\" ");
-            PABCSystem.writeln(Title.Title.log, "      Кафедра №308                     \"Информационные  технологии \"" +
-                    " ");
+            PABCSystem.writeln(Title.Title.log, "      Факультет №3       \"Системы управления, информатика и электроэнергетика\" ");
+            PABCSystem.writeln(Title.Title.log, "      Кафедра №308                     \"Информационные  технологии \" ");
             PABCSystem.writeln(Title.Title.log, ' ');
-            PABCSystem.writeln(Title.Title.log, "                                   Курсовая работа по дискретной матема" +
-                    "тике");
+            PABCSystem.writeln(Title.Title.log, "                                   Курсовая работа по дискретной математике");
             PABCSystem.writeln(Title.Title.log, "                                          \"Факторизация\"");
             PABCSystem.writeln(Title.Title.log, "Выполнил: Петров П.П. (гр 30-113Б)");
             PABCSystem.writeln(Title.Title.log, "Преподаватель: доцент, к.т.н Сидоров С. С.");
